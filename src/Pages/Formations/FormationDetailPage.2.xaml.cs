@@ -1,4 +1,3 @@
-using SolvaRio.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -5,10 +5,29 @@ using Xamarin.Forms.Xaml;
 
 namespace SolvaRio.Pages.Formations
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-
     public partial class FormationDetailPage : ContentPage
     {
+        string currentFormationName;
+        string currentFormationCategory;
+
+        StackLayout InfoStackView;
+        Grid FormationGrid;
+        Label FormationNameLabel;
+        Label FormationDescription;
+
+        public FormationDetailPage(string FormationName, string FormationCategory)
+        {
+            InitializeComponent();
+            currentFormationName = FormationName;
+            currentFormationCategory = FormationCategory;
+            Title = FormationName;
+            BackgroundColor = Color.DarkSlateGray;
+
+            SetLabelTexts();
+            SetLabelColors();
+            SetGrid();
+        }
+
         /// <summary>
         /// Builds the tile picture for currentFormationName inside FormationGrid, with one Label
         /// per card place. A tile with text carries the card number. "1 + 2" or "3 + 7" marks one
