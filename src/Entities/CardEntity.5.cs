@@ -114,10 +114,10 @@ namespace SolvaRio.Entities
                         strLight = "Loslassen · Auflösung · Abschied";
                         break;
                     }
-                // The key is spelled with "ss", not "ß". A caller passing "14 - Mäßigkeit" gets
-                // the default text. Umlauts such as "ä" in other keys must also arrive in the same
-                // Unicode form as typed here, or the ordinal comparison misses them.
-                case "14 - Mässigkeit":
+                // The key is spelled with "ß", as in the Waite card list. Umlauts such as "ä" in
+                // other keys must also arrive in the same Unicode form as typed here, or the
+                // ordinal comparison misses them.
+                case "14 - Mäßigkeit":
                     {
                         strLight = "Ausgleich · Führung · Stimmigkeit";
                         break;
@@ -569,9 +569,9 @@ namespace SolvaRio.Entities
                         strShadow = "Selbstaufgabe · Verlust";
                         break;
                     }
-                // The key is spelled with "ss", matching the light-aspect switch. Both switches
+                // The key is spelled with "ß", matching the light-aspect switch. Both switches
                 // must keep the same spelling so the card resolves in both.
-                case "14 - Mässigkeit":
+                case "14 - Mäßigkeit":
                     {
                         strShadow = "Lethargie · Desintegration";
                         break;

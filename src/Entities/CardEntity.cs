@@ -34,8 +34,8 @@ namespace SolvaRio.Entities
         }
 
         /// <summary>
-        /// Only Description and CardImage are set here; Titel, DeckType and both aspect fields stay
-        /// untouched.
+        /// Sets Description and CardImage, and for the Waite deck both aspect fields; Titel and
+        /// DeckType stay untouched.
         /// </summary>
         public void IdentifyAs(string CardName, string Deck)
         {
@@ -48,6 +48,8 @@ namespace SolvaRio.Entities
                 case "Waite":
                     Description = GetWaiteDescription(CardName);
                     CardImage = GetWaiteImage(CardName);
+                    LightAspects = GetWaiteLightAspect(CardName);
+                    ShadowAspects = GetWaiteShadowAspect(CardName);
                     break;
                 // Deck names match case-sensitively; any other deck, or null, leaves Description
                 // and CardImage as they were, which is null for a new card.

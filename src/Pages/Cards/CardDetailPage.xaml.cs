@@ -122,8 +122,8 @@ namespace SolvaRio.Pages.Cards
             if (currentCardName.Contains("Der Hierophant"))
                 currentCardName = currentCardName.Replace("Der Hierophant", "Der Hohepriester");
 
-            if (currentCardName.Contains("Ausgleichung"))
-                currentCardName = currentCardName.Replace("Ausgleichung", "Gerechtigkeit");
+            if (currentCardName.Contains("Gerechtigkeit"))
+                currentCardName = currentCardName.Replace("Gerechtigkeit", "Ausgleichung");
             if (currentCardName.Contains("Rad des Schicksals"))
                 currentCardName = currentCardName.Replace("Rad des Schicksals", "Glück");
             if (currentCardName.Contains("Kraft"))
@@ -178,8 +178,8 @@ namespace SolvaRio.Pages.Cards
             if (currentCardName.Contains("Der Hohepriester"))
                 currentCardName = currentCardName.Replace("Der Hohepriester", "Der Hierophant");
 
-            if (currentCardName.Contains("Gerechtigkeit"))
-                currentCardName = currentCardName.Replace("Gerechtigkeit", "Ausgleichung");
+            if (currentCardName.Contains("Ausgleichung"))
+                currentCardName = currentCardName.Replace("Ausgleichung", "Gerechtigkeit");
             if (currentCardName.Contains("Glück"))
                 currentCardName = currentCardName.Replace("Glück", "Rad des Schicksals");
             if (currentCardName.Contains("Lust"))
