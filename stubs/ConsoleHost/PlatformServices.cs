@@ -16,7 +16,7 @@ namespace ConsoleHost
 
         public OSAppTheme RequestedTheme => OSAppTheme.Unspecified;
 
-        public string RuntimePlatform => throw new NotSupportedException();
+        public string RuntimePlatform => "ConsoleHost";
 
         // The console has a single thread, so a main-thread call runs at once.
         public void BeginInvokeOnMainThread(Action action) => action();

@@ -11,7 +11,7 @@ namespace SolvaRio.Pages.Cards
     {
         string currentDeck;
         string currentCardGroup;
-        List<string> CardNames = new List<string>();
+        internal List<string> CardNames = new List<string>();
         public CardListPage(string CardGroup, string Deck)
         {
             InitializeComponent();

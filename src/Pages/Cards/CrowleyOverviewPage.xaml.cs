@@ -30,12 +30,11 @@ namespace SolvaRio.Pages.Cards
             await Navigation.PushAsync ( new CrowleyCardGroup () );
         }
         /// <summary>
-        /// Wired to the search button in the XAML; the button does nothing while this body stays
-        /// empty.
+        /// Wired to the search button in the XAML; opens the card search for the Thoth deck.
         /// </summary>
-        void SucheButton_Clicked ( object sender, EventArgs e )
+        async void SucheButton_Clicked ( object sender, EventArgs e )
         {
-
+            await Navigation.PushAsync ( new CardSearchPage ( "Thoth" ) );
         }
     }
 }

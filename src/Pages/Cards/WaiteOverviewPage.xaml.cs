@@ -22,9 +22,9 @@ namespace SolvaRio.Pages.Cards
 			await this.Navigation.PushAsync(new WaiteCardGroup(), true);
 		}
 
-		private void SucheButton_Clicked(object sender, EventArgs e)
+		async private void SucheButton_Clicked(object sender, EventArgs e)
 		{
-
+			await this.Navigation.PushAsync(new CardSearchPage("Waite"), true);
 		}
 	}
 }
