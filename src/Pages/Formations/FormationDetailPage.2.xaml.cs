@@ -902,9 +902,8 @@ namespace SolvaRio.Pages.Formations
                 // The description is only a placeholder.
                 case "Planspiel":
                     FormationDescription.Text = "Beschreibung:\nNicht Vorhanden.";
-                    // The loop runs six times, while the cases cover indices 0 to 4. Index 5
-                    // therefore takes the default branch.
-                    for (int i = 0; i < 6; i++)
+                    // Five positions, cases 0 to 4.
+                    for (int i = 0; i < 5; i++)
                     {
                         Label l = new Label();
                         switch (i)

@@ -120,8 +120,8 @@ namespace SolvaRio.Pages.Formations
                     FormationGrid.Children.Add(new Label() { Text = "4", BackgroundColor = Color.MediumPurple, HorizontalTextAlignment = TextAlignment.Center, VerticalTextAlignment = TextAlignment.Center, HorizontalOptions = LayoutOptions.FillAndExpand, VerticalOptions = LayoutOptions.FillAndExpand }, 1, 2); Grid.SetRowSpan(FormationGrid.Children[3], 1);
                     break;
                 // Liebesglück: 9 tiles on a 7 x 5 grid. The outer tiles rise toward the middle: 7
-                // at row 4 and 5 at row 3 on the left, 4 at row 3 and the last "6" at row 4 on the
-                // right. "3" and "2" span rows 1-2, while "1" at column 3 spans rows 0-1 and sits
+                // at row 4 and 5 at row 3 on the left, 4 at row 3 and "6" at row 4 on the right.
+                // "3" and "2" span rows 1-2, while "1" at column 3 spans rows 0-1 and sits
                 // one row above its neighbours.
                 case "Liebesglück":
                     FormationGrid.Children.Add(new Label() { Text = "7", BackgroundColor = Color.Red, HorizontalTextAlignment = TextAlignment.Center, VerticalTextAlignment = TextAlignment.Center, HorizontalOptions = LayoutOptions.FillAndExpand, VerticalOptions = LayoutOptions.FillAndExpand }, 0, 4); Grid.SetRowSpan(FormationGrid.Children[0], 1);
@@ -135,7 +135,7 @@ namespace SolvaRio.Pages.Formations
                     // row 3, and child 8 sits directly below its middle column at (3, 4). Moving
                     // this tile's start column or span would pull it off centre over that tile.
                     FormationGrid.Children.Add(new Label() { Text = "9", BackgroundColor = Color.LawnGreen, HorizontalTextAlignment = TextAlignment.Center, VerticalTextAlignment = TextAlignment.Center, HorizontalOptions = LayoutOptions.FillAndExpand, VerticalOptions = LayoutOptions.FillAndExpand }, 2, 3); Grid.SetColumnSpan(FormationGrid.Children[7], 3);
-                    FormationGrid.Children.Add(new Label() { Text = "6", BackgroundColor = Color.Khaki, HorizontalTextAlignment = TextAlignment.Center, VerticalTextAlignment = TextAlignment.Center, HorizontalOptions = LayoutOptions.FillAndExpand, VerticalOptions = LayoutOptions.FillAndExpand }, 3, 4); Grid.SetRowSpan(FormationGrid.Children[8], 1);
+                    FormationGrid.Children.Add(new Label() { Text = "8", BackgroundColor = Color.Khaki, HorizontalTextAlignment = TextAlignment.Center, VerticalTextAlignment = TextAlignment.Center, HorizontalOptions = LayoutOptions.FillAndExpand, VerticalOptions = LayoutOptions.FillAndExpand }, 3, 4); Grid.SetRowSpan(FormationGrid.Children[8], 1);
                     break;
                 // Lemniskate: 9 tiles on a 7 x 5 grid. "1", "3 + 7" and "5" each span rows 1-3 in
                 // columns 0, 3 and 6. The smaller tiles sit in the top row (2 and 6 at row 0) and
