@@ -12,18 +12,16 @@ namespace ConsoleHost
 {
     public class PlatformServices : IPlatformServices
     {
-        public bool IsInvokeRequired => false;
+        public bool IsInvokeRequired => throw new NotSupportedException();
 
         public OSAppTheme RequestedTheme => OSAppTheme.Unspecified;
 
         public string RuntimePlatform => "ConsoleHost";
 
-        // The console has a single thread, so a main-thread call runs at once.
-        public void BeginInvokeOnMainThread(Action action) => action();
+        public void BeginInvokeOnMainThread(Action action) => throw new NotSupportedException();
 
         public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
 
-        // No screen: every named font size is one fixed number.
         public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => throw new NotSupportedException();
 
         public Color GetNamedColor(string name) => throw new NotSupportedException();
