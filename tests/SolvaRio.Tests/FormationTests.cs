@@ -96,6 +96,7 @@ namespace SolvaRio.Tests
         [Fact]
         public void AnUnknownCategoryOffersNoSpreadsAndKeepsDefaultColours()
         {
+            // The host sets up the platform stand-in that the pages need.
             new Host();
             var category = new FormationCategoryPage("Unbekannt");
             Assert.Empty(((StackLayout)category.FindByName("Stack")).Children);
