@@ -43,7 +43,7 @@ namespace SolvaRio.Pages.Cards
 
         /// <summary>
         /// This rebuilds the card from the current name and deck. It replaces the page title and
-        /// both label texts, then leaves the info area disabled.
+        /// both label texts, then leaves the info area disabled and the reveal button enabled.
         /// </summary>
         void SetLabelTexts()
         {
@@ -54,6 +54,7 @@ namespace SolvaRio.Pages.Cards
             cardDescription.Text = card.Description;
 
             InfoStackView.IsEnabled = false;
+            CardBlender.IsEnabled = true;
         }
 
         void SetLabelColors(string CardGroup)
