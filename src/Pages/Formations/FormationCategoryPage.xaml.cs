@@ -393,9 +393,9 @@ namespace SolvaRio.Pages.Formations
         {
             // The sender is always one of the Buttons created above, so the cast holds. The name
             // sent on is the button's visible text.
-            string categoryName = (sender as Button).Text;
+            string formationName = (sender as Button).Text;
             await Navigation.PushAsync(
-                new FormationDetailPage(categoryName, currentFormationCategory)
+                new FormationDetailPage(formationName, currentFormationCategory)
                 );
 
         }
