@@ -15,9 +15,7 @@ namespace SolvaRio.Entities
             // A fresh instance per call matters in Xamarin.Forms, because a view can sit in only
             // one parent layout at a time. Sharing one Image across cards would move it between
             // layouts.
-            Image img = new Image();
-
-            return img;
+            return new Image();
         }
 
 

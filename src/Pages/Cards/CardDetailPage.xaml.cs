@@ -93,13 +93,11 @@ namespace SolvaRio.Pages.Cards
 
         void CardBlender_Clicked(object sender, EventArgs e)
         {
-            Button tmpButton = sender as Button;
-
             InfoStackView.IsEnabled = true;
             cardNameLabel.IsEnabled = true;
             cardDescription.IsEnabled = true;
 
-            tmpButton.IsEnabled = false;
+            CardBlender.IsEnabled = false;
         }
 
         /// <summary>

@@ -189,14 +189,13 @@ namespace SolvaRio.Pages.Cards
 
         private async void CardListView_ItemTapped(object sender, ItemTappedEventArgs e)
         {
-            ListView myListView = (ListView)sender;
             // The cast relies on ItemsSource holding only strings. Anything else would give null
             // here.
-            var myItem = myListView.SelectedItem as string;
+            var cardName = CardListView.SelectedItem as string;
             // The tapped card's displayed name is handed to CardDetailPage together with the raw
             // group and deck strings, so changing any name text here also changes what the detail
             // page receives.
-            await Navigation.PushAsync(new CardDetailPage(myItem, currentCardGroup, currentDeck));
+            await Navigation.PushAsync(new CardDetailPage(cardName, currentCardGroup, currentDeck));
         }
     }
 }
