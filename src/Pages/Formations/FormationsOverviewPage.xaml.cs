@@ -8,8 +8,6 @@ namespace SolvaRio.Pages.Formations
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class FormationsOverviewPage : ContentPage
 	{
-		private string currentCardGroup;
-		
 		List<string> FormationNames = new List<string>();
 		
 		/// <summary>
